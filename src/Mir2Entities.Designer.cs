@@ -5,7 +5,7 @@ namespace GameFramework
     /// <summary>
     /// There are no comments for Mir2Entities in the schema.
     /// </summary>
-    public class Mir2Entities : global::System.Data.Objects.ObjectContext
+    public class Mir2Entities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         /// <summary>
         /// Initializes a new Mir2Entities object using the connection string found in the 'Mir2Entities' section of the application configuration file.
@@ -28,37 +28,37 @@ namespace GameFramework
         /// <summary>
         /// Initialize a new Mir2Entities object.
         /// </summary>
-        public Mir2Entities(global::System.Data.EntityClient.EntityConnection connection) : 
+        public Mir2Entities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "Mir2Entities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
-        private global::System.Data.Objects.ObjectSet<HumDataInfo> _HumDataInfo;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<HumDataInfo> _HumDataInfo;
 
-        private global::System.Data.Objects.ObjectSet<HumInfo> _HumInfo;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<HumInfo> _HumInfo;
 
-        private global::System.Data.Objects.ObjectSet<TEST> _TEST;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<TEST> _TEST;
 
-        private global::System.Data.Objects.ObjectSet<UserStorageItems> _UserStorageItems集;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<UserStorageItems> _UserStorageItems集;
 
-        private global::System.Data.Objects.ObjectSet<UserItemInfo> _UserItemInfo集;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<UserItemInfo> _UserItemInfo集;
 
-        private global::System.Data.Objects.ObjectSet<UserInfo> _UserInfo集;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<UserInfo> _UserInfo集;
 
-        private global::System.Data.Objects.ObjectSet<UserAttribute> _UserAttribute集;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<UserAttribute> _UserAttribute集;
 
-        private global::System.Data.Objects.ObjectSet<UserStatus> _UserStatus集;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<UserStatus> _UserStatus集;
 
-        private global::System.Data.Objects.ObjectSet<NakedAbility> _NakedAbility集;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<NakedAbility> _NakedAbility集;
 
-        private global::System.Data.Objects.ObjectSet<UserBagItemInfo> _UserBagItemInfo集;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<UserBagItemInfo> _UserBagItemInfo集;
 
         #region ObjectSet Properties
 
         /// <summary>
         /// There are no comments for HumDataInfo in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<HumDataInfo> HumDataInfo
+        public global::System.Data.Entity.Core.Objects.ObjectSet<HumDataInfo> HumDataInfo
         {
             get
             {
@@ -73,7 +73,7 @@ namespace GameFramework
         /// <summary>
         /// There are no comments for HumInfo in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<HumInfo> HumInfo
+        public global::System.Data.Entity.Core.Objects.ObjectSet<HumInfo> HumInfo
         {
             get
             {
@@ -88,7 +88,7 @@ namespace GameFramework
         /// <summary>
         /// There are no comments for TEST in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<TEST> TEST
+        public global::System.Data.Entity.Core.Objects.ObjectSet<TEST> TEST
         {
             get
             {
@@ -100,7 +100,7 @@ namespace GameFramework
             }
         }
 
-        public global::System.Data.Objects.ObjectSet<UserStorageItems> UserStorageItems集
+        public global::System.Data.Entity.Core.Objects.ObjectSet<UserStorageItems> UserStorageItems集
         {
             get
             {
@@ -112,7 +112,7 @@ namespace GameFramework
             }
         }
 
-        public global::System.Data.Objects.ObjectSet<UserItemInfo> UserItemInfo集
+        public global::System.Data.Entity.Core.Objects.ObjectSet<UserItemInfo> UserItemInfo集
         {
             get
             {
@@ -124,7 +124,7 @@ namespace GameFramework
             }
         }
 
-        public global::System.Data.Objects.ObjectSet<UserInfo> UserInfo集
+        public global::System.Data.Entity.Core.Objects.ObjectSet<UserInfo> UserInfo集
         {
             get
             {
@@ -136,7 +136,7 @@ namespace GameFramework
             }
         }
 
-        public global::System.Data.Objects.ObjectSet<UserAttribute> UserAttribute集
+        public global::System.Data.Entity.Core.Objects.ObjectSet<UserAttribute> UserAttribute集
         {
             get
             {
@@ -148,7 +148,7 @@ namespace GameFramework
             }
         }
 
-        public global::System.Data.Objects.ObjectSet<UserStatus> UserStatus集
+        public global::System.Data.Entity.Core.Objects.ObjectSet<UserStatus> UserStatus集
         {
             get
             {
@@ -160,7 +160,7 @@ namespace GameFramework
             }
         }
 
-        public global::System.Data.Objects.ObjectSet<NakedAbility> NakedAbility集
+        public global::System.Data.Entity.Core.Objects.ObjectSet<NakedAbility> NakedAbility集
         {
             get
             {
@@ -172,7 +172,7 @@ namespace GameFramework
             }
         }
 
-        public global::System.Data.Objects.ObjectSet<UserBagItemInfo> UserBagItemInfo集
+        public global::System.Data.Entity.Core.Objects.ObjectSet<UserBagItemInfo> UserBagItemInfo集
         {
             get
             {
