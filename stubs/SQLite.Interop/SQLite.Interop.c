@@ -171,7 +171,7 @@ int SId99ac2a61d035e11(sqlite3_stmt *stmt, int index)
     return sqlite3_column_bytes(stmt, index);
 }
 
-/* The *_interop functions below hand back a UTF-8 text and its length in bytes. */
+/* Hands back a UTF-8 text with its length in bytes in len, as the *_interop functions below must. */
 static const char *with_length(const char *text, int *len)
 {
     *len = text ? (int)strlen(text) : 0;
