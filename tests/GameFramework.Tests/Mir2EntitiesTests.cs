@@ -79,6 +79,10 @@ namespace GameFramework.Tests
                 hum.sChrName = "Before";
                 context.AddToHumDataInfo(hum);
                 context.SaveChanges();
+            }
+            using (var context = new Mir2Entities(new EntityConnection(ConnectionString)))
+            {
+                HumDataInfo hum = context.HumDataInfo.Single(h => h.nId == 2);
                 hum.sChrName = "After";
                 hum.wCurY = 12;
                 context.SaveChanges();
